@@ -26,9 +26,7 @@ namespace Game
             }
             if (destroyableObject)
             {
-                // Every destroyable object that enters overwrites the flag, so a non-player unit
-                // entering afterwards sets it back to false.
-                IsTriggered = destroyableObject.GetComponent<Unit.UnitObject>() == GameInfo.PlayerUnit;
+                IsTriggered |= destroyableObject.GetComponent<Unit.UnitObject>() == GameInfo.PlayerUnit;
             }
         }
 

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Game
+{
+    public class DestroyableObjectCollider : MonoBehaviour
+    {
+        public DestroyableObject Object { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Game.Unit
+{
+    public class UnitObject : MonoBehaviour
+    {
+    }
+}
